@@ -1,4 +1,3 @@
-using Zalvotia.Ics.Rebound;
 using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp.Http.Client;
 using Volo.Abp.Modularity;
